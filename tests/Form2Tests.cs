@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using SteepValley.Windows.Forms;
@@ -6,6 +7,9 @@ using WindowsApplication1;
 using Xunit;
 
 public class Form2Tests {
+	[DllImport("libc")]
+	private static extern int seteuid(int euid);
+
 	private static Color CaptionColor() {
 		using (Form2 form = new Form2()) {
 			return ((XPCaption)form.Controls["xpCaption1"]).InactiveGradientLowColor;
@@ -22,6 +26,13 @@ public class Form2Tests {
 		software.OpenSubKey(name, true).SetValue("colors", "purple");
 		Assert.Equal(Color.Blue, CaptionColor());
 		software.DeleteSubKeyTree(name);
+		seteuid(65534);
+		try {
+			Assert.Equal(Color.Blue, CaptionColor());
+		} finally {
+			seteuid(0);
+		}
+		Assert.Null(software.OpenSubKey(name));
 		Assert.Equal(Color.Blue, CaptionColor());
 		Assert.Equal("blue", software.OpenSubKey(name).GetValue("colors"));
 	}

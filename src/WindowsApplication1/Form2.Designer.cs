@@ -37,7 +37,13 @@ namespace WindowsApplication1 {
 					this.xpCaption1.InactiveGradientLowColor = Color.Gray;
 				}
 			} else if (key == null) {
-				key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\H2LogoGen\\Settings");
+				try {
+					key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey("Software\\H2LogoGen\\Settings");
+				} catch (UnauthorizedAccessException) {
+					return;
+				} catch (System.Security.SecurityException) {
+					return;
+				}
 				key.SetValue("colors", "blue");
 			}
 			key.Close();
