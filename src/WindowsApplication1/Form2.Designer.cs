@@ -77,7 +77,7 @@ namespace WindowsApplication1 {
 			this.xpCaption1.Font = new Font("Arial", 9F, FontStyle.Bold);
 			this.xpCaption1.InactiveGradientHighColor = Color.DarkGray;
 			this.xpCaption1.InactiveGradientLowColor = Color.Blue;
-			this.xpCaption1.Location = new Point( - 1, 0);
+			this.xpCaption1.Location = new Point(-1, 0);
 			this.xpCaption1.Name = "xpCaption1";
 			this.xpCaption1.Size = new Size(279, 26);
 			this.xpCaption1.TabIndex = 0;
@@ -90,7 +90,7 @@ namespace WindowsApplication1 {
 			this.xpGradientPanel1.Controls.Add(this.label2);
 			this.xpGradientPanel1.Controls.Add(this.label1);
 			this.xpGradientPanel1.EndColor = Color.Black;
-			this.xpGradientPanel1.Location = new Point( - 1, 25);
+			this.xpGradientPanel1.Location = new Point(-1, 25);
 			this.xpGradientPanel1.Name = "xpGradientPanel1";
 			this.xpGradientPanel1.Size = new Size(279, 139);
 			this.xpGradientPanel1.StartColor = Color.DarkGray;
